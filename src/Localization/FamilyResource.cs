@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Family.Localization;
+
+public class FamilyResource
+{
+}

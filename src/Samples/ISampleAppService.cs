@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+using Volo.Abp.Application.Services;
+
+namespace QuaviNia.XTime.Family.Samples;
+
+public interface ISampleAppService : IApplicationService
+{
+    Task<SampleDto> GetAsync();
+}
