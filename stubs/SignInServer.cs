@@ -1,5 +1,5 @@
-// Stand-in for the sign-in server: POST /connect/token?userName=NAME signs NAME in, with no password, through
-// ASP.NET Core's BearerToken scheme.
+// Stand-in for the sign-in server: POST /connect/token?userName=NAME signs NAME in, with no password,
+// through ASP.NET Core's BearerToken scheme.
 using System.Security.Claims;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;

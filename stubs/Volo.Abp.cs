@@ -24,7 +24,7 @@ namespace Volo.Abp.AspNetCore.Mvc
             context.Services.ExecutePreConfiguredActions(context.Services.AddControllers(o => o.Conventions.Add(new PostBodyConvention())));
     }
 
-    // As ABP does for remote services, a POST binds its argument from the JSON body; GET ones stay on the query string.
+    // As ABP does for remote services, a POST takes its argument from the JSON body.
     public class PostBodyConvention : IActionModelConvention
     {
         public void Apply(ActionModel action)
@@ -79,11 +79,9 @@ namespace Volo.Abp.Localization
             TryGetValue(typeof(TResource), out var resource) ? resource : this[typeof(TResource)] = new();
     }
 
-    public class LocalizationResource
+    public class LocalizationResource : List<Type>
     {
-        public List<Type> BaseTypes { get; } = new();
-
-        public void AddBaseTypes(params Type[] types) => BaseTypes.AddRange(types);
+        public void AddBaseTypes(params Type[] baseTypes) => AddRange(baseTypes);
     }
 }
 
