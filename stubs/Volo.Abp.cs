@@ -29,8 +29,8 @@ namespace Volo.Abp.AspNetCore.Mvc
     {
         public void Apply(ActionModel action)
         {
-            foreach (var p in action.Parameters.Where(_ => action.Attributes.OfType<HttpPostAttribute>().Any()))
-                p.BindingInfo ??= new BindingInfo { BindingSource = BindingSource.Body };
+            if (action.Attributes.OfType<HttpPostAttribute>().Any())
+                foreach (var p in action.Parameters) p.BindingInfo ??= new BindingInfo { BindingSource = BindingSource.Body };
         }
     }
 
